@@ -15,6 +15,13 @@ namespace WeldeLio {
     }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(WeldeLio.ForeignKeyInfoClass))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+    [System.Runtime.InteropServices.GuidAttribute("8CD0BF7F-BCD1-11D2-BDD3-00104B586E68")]
+    public interface ForeignKeyInfo : WeldeLio.IForeignKeyInfo {
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
     [System.Runtime.InteropServices.GuidAttribute("8CD0BF68-BCD1-11D2-BDD3-00104B586E68")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
@@ -58,6 +65,16 @@ namespace WeldeLio {
         [System.Runtime.InteropServices.DispIdAttribute(22)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void SetDirty([System.Runtime.InteropServices.InAttribute()] int fDirty);
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _IFormInfoEvents_ModifyEventHandler Modify;
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(WeldeLio.FormInfoClass))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+    [System.Runtime.InteropServices.GuidAttribute("8CD0BF67-BCD1-11D2-BDD3-00104B586E68")]
+    public interface FormInfo : WeldeLio.IFormInfo, WeldeLio._IFormInfoEvents_Event {
     }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -74,6 +91,16 @@ namespace WeldeLio {
         [System.Runtime.InteropServices.DispIdAttribute(38)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void SetDirty([System.Runtime.InteropServices.InAttribute()] int fDirty);
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _IFormObjectEvents_ModifyEventHandler Modify;
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(WeldeLio.FormObjectClass))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+    [System.Runtime.InteropServices.GuidAttribute("8CD0BF6A-BCD1-11D2-BDD3-00104B586E68")]
+    public interface FormObject : WeldeLio.IFormObject, WeldeLio._IFormObjectEvents_Event {
     }
     
     [System.Runtime.InteropServices.ComImportAttribute()]

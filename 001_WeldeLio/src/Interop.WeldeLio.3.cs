@@ -283,4 +283,11 @@ namespace WeldeLio {
         [System.Runtime.InteropServices.DispIdAttribute(151)]
         int MakeResultSetFromMemory([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrColumns, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrResultSet, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object pCommand) ;
     }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    // The sources give no GUID for LogonInfo.
+    [System.Runtime.InteropServices.GuidAttribute("033F4922-B181-488A-B3C2-9D01777164C6")]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    public interface LogonInfo {
+    }
 }

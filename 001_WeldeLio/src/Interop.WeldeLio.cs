@@ -2,7 +2,6 @@ namespace WeldeLio {
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.CoClass(typeof(WeldeLio.CommandInfoClass))]
     [System.Runtime.InteropServices.Guid("8CD0BF5F-BCD1-11D2-BDD3-00104B586E68")]
-    [System.Runtime.InteropServices.ComSourceInterfaces("WeldeLio._ICommandInfoEvents\0")]
     public interface CommandInfo : WeldeLio.ICommandInfo, WeldeLio._ICommandInfoEvents_Event {
     }
     
@@ -1261,5 +1260,7 @@ namespace WeldeLio {
                         [System.Runtime.InteropServices.In()]
                         [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
                         string bstrFileName);
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _ICommandInfoEvents_ModifyEventHandler Modify;
     }
 }

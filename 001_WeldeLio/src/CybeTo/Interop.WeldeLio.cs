@@ -1,23 +1,6 @@
 namespace WeldeLio {
     
     
-    public enum DATA_TYPE {
-        
-        TYPE_UNKNOWN = 0,
-        
-        TYPE_SBCS = 1,
-        
-        TYPE_DBCS = 2,
-        
-        TYPE_NUM = 3,
-        
-        TYPE_DATE = 4,
-        
-        TYPE_TIME = 5,
-        
-        TYPE_TIMESTAMP = 6,
-    }
-    
     public enum DBMS_KIND {
         
         DBMS_NONE = -1,
@@ -82,6 +65,13 @@ namespace WeldeLio {
         public virtual extern int Duplicate([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object pDispatch);
     }
     
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.GuidAttribute("A8CBD041-CACA-11D2-AA70-00104B59EECA")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(ExcelAlignmentClass))]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface ExcelAlignment : IExcelAlignment {
+    }
+    
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("26FF7DEC-BB1F-11D2-AA62-00104B59EECA")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
@@ -103,6 +93,13 @@ namespace WeldeLio {
         public virtual extern int Duplicate([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object pDispatch);
     }
     
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.GuidAttribute("26FF7DEB-BB1F-11D2-AA62-00104B59EECA")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(ExcelBookinfoClass))]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface ExcelBookinfo : IExcelBookinfo {
+    }
+    
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("26FF7DEE-BB1F-11D2-AA62-00104B59EECA")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
@@ -112,6 +109,13 @@ namespace WeldeLio {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(5)]
         public virtual extern int Duplicate([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object pDispatch);
+    }
+    
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.GuidAttribute("26FF7DED-BB1F-11D2-AA62-00104B59EECA")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(ExcelBordersClass))]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface ExcelBorders : IExcelBorders {
     }
     
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
@@ -138,6 +142,13 @@ namespace WeldeLio {
         public virtual extern int Duplicate([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object pDispatch);
     }
     
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.GuidAttribute("7B79C478-CAD9-11D2-AA71-00104B59EECA")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(ExcelCellClass))]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface ExcelCell : IExcelCell {
+    }
+    
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("7B79C47B-CAD9-11D2-AA71-00104B59EECA")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
@@ -149,6 +160,13 @@ namespace WeldeLio {
         public virtual extern int Duplicate([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object pDispatch);
     }
     
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.GuidAttribute("7B79C47A-CAD9-11D2-AA71-00104B59EECA")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(ExcelFmtClass))]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface ExcelFmt : IExcelFmt {
+    }
+    
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("7B79C47D-CAD9-11D2-AA71-00104B59EECA")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
@@ -158,6 +176,13 @@ namespace WeldeLio {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(15)]
         public virtual extern int Duplicate([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object pDispatch);
+    }
+    
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.GuidAttribute("7B79C47C-CAD9-11D2-AA71-00104B59EECA")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(ExcelFontClass))]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface ExcelFont : IExcelFont {
     }
     
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
@@ -316,6 +341,13 @@ namespace WeldeLio {
         public virtual extern uint GetNextNonAssociationID();
     }
     
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.GuidAttribute("7B79C47F-CAD9-11D2-AA71-00104B59EECA")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(ExcelFormInfoClass))]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface ExcelFormInfo : IExcelFormInfo {
+    }
+    
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("26FF7DF8-BB1F-11D2-AA62-00104B59EECA")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
@@ -325,6 +357,13 @@ namespace WeldeLio {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(2)]
         public virtual extern int Duplicate([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object pDispatch);
+    }
+    
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.GuidAttribute("26FF7DF7-BB1F-11D2-AA62-00104B59EECA")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(ExcelFormatNumberClass))]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface ExcelFormatNumber : IExcelFormatNumber {
     }
     
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
@@ -387,6 +426,13 @@ namespace WeldeLio {
         public virtual extern string GetMacroName([System.Runtime.InteropServices.In()] int lIndex);
     }
     
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.GuidAttribute("26FF7DFD-BB1F-11D2-AA62-00104B59EECA")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(ExcelOptionClass))]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface ExcelOption : IExcelOption {
+    }
+    
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("7B79C483-CAD9-11D2-AA71-00104B59EECA")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
@@ -396,6 +442,13 @@ namespace WeldeLio {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(7)]
         public virtual extern int Duplicate([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object pDispatch);
+    }
+    
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.GuidAttribute("7B79C482-CAD9-11D2-AA71-00104B59EECA")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(ExcelPatternClass))]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface ExcelPattern : IExcelPattern {
     }
     
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
@@ -434,6 +487,13 @@ namespace WeldeLio {
         public virtual extern int Duplicate([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object pDispatch);
     }
     
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.GuidAttribute("26FF7DF5-BB1F-11D2-AA62-00104B59EECA")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(ExcelStyleClass))]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface ExcelStyle : IExcelStyle {
+    }
+    
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("26FF7E00-BB1F-11D2-AA62-00104B59EECA")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
@@ -456,6 +516,13 @@ namespace WeldeLio {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(11)]
         public virtual extern int Duplicate([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IDispatch)] object pDispatch);
+    }
+    
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.GuidAttribute("26FF7DFF-BB1F-11D2-AA62-00104B59EECA")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(ExcelSumClass))]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface ExcelSum : IExcelSum {
     }
     
     public enum FKEY_RULE {
@@ -504,5 +571,12 @@ namespace WeldeLio {
         [System.Runtime.InteropServices.DispIdAttribute(104)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         public virtual extern string GetForeignColumnName([System.Runtime.InteropServices.In()] int lIndex);
+    }
+    
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    [System.Runtime.InteropServices.GuidAttribute("DEB8882E-532A-11D5-A0FC-0050DA6EF822")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(ForeignKeyInfo2Class))]
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    public interface ForeignKeyInfo2 : IForeignKeyInfo2 {
     }
 }

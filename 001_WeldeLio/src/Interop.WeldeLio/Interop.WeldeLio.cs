@@ -110,6 +110,13 @@ namespace WeldeLio {
     }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("8CD0BF58-BCD1-11D2-BDD3-00104B586E68")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(TableInfoClass))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    public interface TableInfo : ITableInfo {
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(ClassInterfaceType.None)]
     [System.Runtime.InteropServices.GuidAttribute("7DA119C7-A350-11D5-A14E-0050DA6EF822")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
@@ -189,6 +196,13 @@ namespace WeldeLio {
     }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("7DA119C6-A350-11D5-A14E-0050DA6EF822")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(XmlConnectionClass))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    public interface XmlConnection : IXmlConnection {
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("8CD0BF66-BCD1-11D2-BDD3-00104B586E68")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
@@ -201,6 +215,12 @@ namespace WeldeLio {
 
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _IColumnConditionEvents_ModifyEventHandler();
+    
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(_IColumnConditionEvents), typeof(_IColumnConditionEvents_EventProvider))]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public interface _IColumnConditionEvents_Event {
+        event _IColumnConditionEvents_ModifyEventHandler Modify;
+    }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
@@ -216,6 +236,12 @@ namespace WeldeLio {
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _IColumnSettingEvents_ModifyEventHandler();
     
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(_IColumnSettingEvents), typeof(_IColumnSettingEvents_EventProvider))]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public interface _IColumnSettingEvents_Event {
+        event _IColumnSettingEvents_ModifyEventHandler Modify;
+    }
+    
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
@@ -229,6 +255,12 @@ namespace WeldeLio {
 
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _ICommandInfoEvents_ModifyEventHandler();
+    
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(_ICommandInfoEvents), typeof(_ICommandInfoEvents_EventProvider))]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public interface _ICommandInfoEvents_Event {
+        event _ICommandInfoEvents_ModifyEventHandler Modify;
+    }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
@@ -244,6 +276,12 @@ namespace WeldeLio {
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _IFormInfoEvents_ModifyEventHandler();
     
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(_IFormInfoEvents), typeof(_IFormInfoEvents_EventProvider))]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public interface _IFormInfoEvents_Event {
+        event _IFormInfoEvents_ModifyEventHandler Modify;
+    }
+    
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
@@ -257,4 +295,30 @@ namespace WeldeLio {
 
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _IFormObjectEvents_ModifyEventHandler();
+    
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(_IFormObjectEvents), typeof(_IFormObjectEvents_EventProvider))]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public interface _IFormObjectEvents_Event {
+        event _IFormObjectEvents_ModifyEventHandler Modify;
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    // The sources give no GUID for _ISkyLinkDataEvents.
+    [System.Runtime.InteropServices.GuidAttribute("768432C7-BA8E-4252-B4C0-5D71294D4C9A")]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    public interface _ISkyLinkDataEvents {
+    }
+    
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    // The sources give no GUID for _ICommandFileEvents.
+    [System.Runtime.InteropServices.GuidAttribute("145C63B4-8AED-4BB5-BE72-7BB33E77AB27")]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    public interface _ICommandFileEvents {
+    }
+    
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public interface _ISkyLinkDataEvents_Event {
+    }
 }

@@ -459,6 +459,7 @@ namespace WeldeLio
     /// <summary>
     /// Server データへのアクセス、更新、行の抽出、行の列の抽出といった作業は全てQueryData クラスのメソッドの役割となります。
     /// </summary>
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.CoClassAttribute(typeof(QueryDataClass))]
     [global::System.Runtime.InteropServices.GuidAttribute("8CD0BF72-BCD1-11D2-BDD3-00104B586E68")]
     [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
@@ -489,8 +490,23 @@ namespace WeldeLio
         DATA_TYPE_LARGEOBJECTWG,
 
         DATA_TYPE_DATETIMEISO,
+        
+        TYPE_UNKNOWN = 0,
+        
+        TYPE_SBCS = 1,
+        
+        TYPE_DBCS = 2,
+        
+        TYPE_NUM = 3,
+        
+        TYPE_DATE = 4,
+        
+        TYPE_TIME = 5,
+        
+        TYPE_TIMESTAMP = 6,
     }
     
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("8CD0BF77-BCD1-11D2-BDD3-00104B586E68")]
     [global::System.Runtime.InteropServices.CoClassAttribute(typeof(QueryRecordClass))]
     [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
@@ -529,6 +545,7 @@ namespace WeldeLio
         void DecrementModifyCount([global::System.Runtime.InteropServices.InAttribute()] int lIndex);
     }
     
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("9B1F41FF-3A85-11D4-80C4-0050DA70F92D")]
     [global::System.Runtime.InteropServices.CoClassAttribute(typeof(SelectValueClass))]
     [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
@@ -536,34 +553,55 @@ namespace WeldeLio
     {
     }
     
+    /// <summary>
+    ///データモデルの問い合わせ/更新を行うインタフェイス
+    /// </summary>
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("8CD0BF7E-BCD1-11D2-BDD3-00104B586E68")]
     [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
     public interface IQueryData
     {
         
+        /// <summary>
+        ///カラムを追加する
+        /// </summary>
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(5)]
         int AddColumn([global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.IDispatch)] object pDispatch);
         
+        /// <summary>
+        ///カラム数の取得
+        /// </summary>
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(6)]
         int GetColumnNum();
         
+        /// <summary>
+        ///カラムID取得
+        /// </summary>
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(7)]
         uint GetColumnID([global::System.Runtime.InteropServices.InAttribute()] int lIndex);
         
+        /// <summary>
+        ///テーブル親取得
+        /// </summary>
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(8)]
         string GetOwnerName([global::System.Runtime.InteropServices.InAttribute()] int lIndex);
         
+        /// <summary>
+        ///テーブル名取得
+        /// </summary>
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(9)]
         string GetTableName([global::System.Runtime.InteropServices.InAttribute()] int lIndex);
         
+        /// <summary>
+        ///カラム名取得
+        /// </summary>
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(10)]
@@ -574,34 +612,58 @@ namespace WeldeLio
         [global::System.Runtime.InteropServices.DispIdAttribute(11)]
         string GetColumnItem([global::System.Runtime.InteropServices.InAttribute()] int lIndex);
         
+        /// <summary>
+        ///整数桁数を取得する
+        /// </summary>
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(12)]
         int GetColumnLength([global::System.Runtime.InteropServices.InAttribute()] int lIndex);
         
+        /// <summary>
+        ///表示桁数を取得する
+        /// </summary>
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(13)]
         int GetColumnDispLength([global::System.Runtime.InteropServices.InAttribute()] int lIndex);
         
+        /// <summary>
+        ///データ型を取得する
+        /// </summary>
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(14)]
         short GetColumnType([global::System.Runtime.InteropServices.InAttribute()] int lIndex);
         
+        /// <summary>
+        ///データ型を取得する
+        /// </summary>
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(15)]
         DATA_TYPE GetColumnDataType([global::System.Runtime.InteropServices.InAttribute()] int lIndex);
         
+        /// <summary>
+        ///小数点以下桁数を取得する
+        /// </summary>
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(16)]
         short GetColumnScale([global::System.Runtime.InteropServices.InAttribute()] int lIndex);
         
+        /// <summary>
+        ///NULL属性を取得する
+        /// </summary>
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(17)]
         short GetColumnNull([global::System.Runtime.InteropServices.InAttribute()] int lIndex);
         
+        /// <summary>
+        ///IME属性をセットする
+        /// </summary>
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(18)]
         void SetColumnIME([global::System.Runtime.InteropServices.InAttribute()] int lIndex, [global::System.Runtime.InteropServices.InAttribute()] short nIME);
         
+        /// <summary>
+        ///IME属性を返します
+        /// </summary>
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(19)]
         short GetColumnIME([global::System.Runtime.InteropServices.InAttribute()] int lIndex);
@@ -616,6 +678,9 @@ namespace WeldeLio
         [global::System.Runtime.InteropServices.DispIdAttribute(21)]
         object GetColumnKey([global::System.Runtime.InteropServices.InAttribute()] int lIndex);
         
+        /// <summary>
+        ///外部参照キーを返す
+        /// </summary>
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.IDispatch)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(22)]
@@ -651,6 +716,9 @@ namespace WeldeLio
         [global::System.Runtime.InteropServices.DispIdAttribute(29)]
         short SetRecord([global::System.Runtime.InteropServices.InAttribute()] int lIndex, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object vaRecord);
         
+        /// <summary>
+        ///記録にデータを書き込む
+        /// </summary>
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(30)]
         short SetRecordColumnIndex([global::System.Runtime.InteropServices.InAttribute()] int lIndex, [global::System.Runtime.InteropServices.InAttribute()] int lColumn, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrData);
@@ -723,10 +791,16 @@ namespace WeldeLio
         [global::System.Runtime.InteropServices.DispIdAttribute(47)]
         int IsRecordColumnModified([global::System.Runtime.InteropServices.InAttribute()] int lRecord, [global::System.Runtime.InteropServices.InAttribute()] int lColumn);
         
+        /// <summary>
+        ///Sjisのままデータを取得する。
+        /// </summary>
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(48)]
         void GetRecordSjis([global::System.Runtime.InteropServices.InAttribute()] int lIndex, out RECORD_KIND pRecordKind, out uint pdwRecordData);
         
+        /// <summary>
+        ///Sjisのままデータを取得する。
+        /// </summary>
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(49)]
         uint GetRecordColumnIndexSjis([global::System.Runtime.InteropServices.InAttribute()] int lIndex, [global::System.Runtime.InteropServices.InAttribute()] int lColumn, out RECORD_KIND pRecordKind);
@@ -787,6 +861,9 @@ namespace WeldeLio
         [global::System.Runtime.InteropServices.DispIdAttribute(101)]
         bool IsLargeObject([global::System.Runtime.InteropServices.InAttribute()] int lPos);
         
+        /// <summary>
+        ///記録情報の属性を設定する
+        /// </summary>
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(110)]
         int SetRecordKind([global::System.Runtime.InteropServices.InAttribute()] int lIndex, [global::System.Runtime.InteropServices.InAttribute()] RECORD_KIND RecordKind);
@@ -796,6 +873,9 @@ namespace WeldeLio
         [global::System.Runtime.InteropServices.DispIdAttribute(111)]
         object GetColumn([global::System.Runtime.InteropServices.InAttribute()] int lIndex);
         
+        /// <summary>
+        ///記録にデータを書き込む
+        /// </summary>
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(120)]
         short SetRecordColumnIndexSelect([global::System.Runtime.InteropServices.InAttribute()] int lIndex, [global::System.Runtime.InteropServices.InAttribute()] int lColumn, [global::System.Runtime.InteropServices.InAttribute()] [global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrData);

@@ -436,4 +436,18 @@ namespace WeldeLio
 
     }
 
+    [ComImport]
+    [TypeLibType((short)4160)]
+    [Guid("8CD0BF6A-BCD1-11D2-BDD3-00104B586E68")]
+    
+    public interface IFormObject
+    {
+        [DispId(37)]
+        int Duplicate([MarshalAs(UnmanagedType.IDispatch), In] object pDispatch);
+
+        [DispId(38)]
+        void SetDirty([In] int fDirty);
+
+    }
+
 }

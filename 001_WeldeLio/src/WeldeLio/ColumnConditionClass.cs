@@ -40,5 +40,8 @@ namespace WeldeLio {
         [System.Runtime.InteropServices.DispIdAttribute(16)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
         public virtual extern  object GetSelectValue([System.Runtime.InteropServices.InAttribute()] int lIndex);
+        
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event _IColumnConditionEvents_ModifyEventHandler Modify;
     }
 }

@@ -196,6 +196,14 @@ namespace WeldeLio
 			[System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] out object Exp, 
 			[System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] out object Column);
 	}
+
+	[System.Runtime.InteropServices.ComImportAttribute()]
+	[System.Runtime.InteropServices.GuidAttribute("8CD0BF4C-BCD1-11D2-BDD3-00104B586E68")]
+	[System.Runtime.InteropServices.CoClassAttribute(typeof(SkyApiClass))]
+	[System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+	public interface SkyApi : ISkyApi
+	{
+	}
 }
 
 #pragma warning restore 1591
