@@ -5,6 +5,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Xml.Linq;
 using RalviRia;
@@ -121,7 +122,32 @@ internal static class Program
             $"CheckNewFormName({formName}) = {sheet.CheckNewFormName(commandName, formName)}, " +
             $"ExecuteExcelOutput(records 1-{names.Length}) = {sheet.ExecuteExcelOutput(commandName, formName, 1, names.Length, 1, 1)}, " +
             $"EndEditForm = {sheet.EndEditForm()}");
+
+        FormInfo formInfo = new FormInfo();
+        FormObject formObject = new FormObject();
+        CommandInfo commandInfo = new CommandInfo();
+        ColumnCondition columnCondition = new ColumnCondition();
+        Console.WriteLine($"Events: FormInfo {ModifyCalls<_IFormInfoEvents_Event>(formInfo, formInfo.SetDirty)}, " +
+            $"FormObject {ModifyCalls<_IFormObjectEvents_Event>(formObject, formObject.SetDirty)}, " +
+            $"CommandInfo {ModifyCalls<_ICommandInfoEvents_Event>(commandInfo, commandInfo.SetDirty)}, " +
+            $"ColumnCondition {ModifyCalls<_IColumnConditionEvents_Event>(columnCondition, columnCondition.SetDirty)}");
         return 0;
+    }
+
+    // Adds a Modify handler, reports a change, removes the handler and reports another change: how often the
+    // handler ran.
+    private static int ModifyCalls<TEvents>(object comObject, Action<int> setDirty)
+    {
+        TEvents provider = StandIn.ComServer.EventProvider<TEvents>(comObject);
+        EventInfo modify = typeof(TEvents).GetEvent("Modify");
+        int calls = 0;
+        Action count = () => calls++;
+        Delegate handler = Delegate.CreateDelegate(modify.EventHandlerType, count.Target, count.Method);
+        modify.AddEventHandler(provider, handler);
+        setDirty(1);
+        modify.RemoveEventHandler(provider, handler);
+        setDirty(1);
+        return calls;
     }
 
     private static string ColumnNames(int count, Func<int, string> name)

@@ -6,6 +6,7 @@ namespace StandIn
     using System;
     using System.Collections.Generic;
     using System.Linq;
+    using System.Reflection;
     using System.Runtime.InteropServices;
 
     public static class ComServer
@@ -33,7 +34,17 @@ namespace StandIn
         // The SkyExcelSheet control, as the IUnknown that a control's host gets.
         public static IntPtr CreateSkyExcelSheet()
         {
-            return Marshal.GetIUnknownForObject(Forwarding.Create(new SkyExcelSheet(), typeof(RalviRia._DSkyExcelSheet)));
+            return Marshal.GetIUnknownForObject(Forwarding.Create(new SkyExcelSheet(), new[] { typeof(RalviRia._DSkyExcelSheet) }));
+        }
+
+        // For `comObject.Modify += handler` the Windows CLR creates the event provider that the event interface
+        // names, with the COM object, and calls its add_Modify and remove_Modify; Mono does not route it, so a
+        // caller here takes the provider from this and adds its handlers to it.
+        public static TEvents EventProvider<TEvents>(object comObject)
+        {
+            Type provider = typeof(TEvents).GetCustomAttribute<ComEventInterfaceAttribute>().EventProvider;
+            return (TEvents)Activator.CreateInstance(provider, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic,
+                null, new[] { comObject }, null);
         }
 
         // The object behind `new XClass()`; null when this folder has no plain class for that coclass.
@@ -45,7 +56,9 @@ namespace StandIn
             {
                 return null;
             }
-            return Forwarding.Create(Activator.CreateInstance(plain, true), coclass.GetInterfaces());
+            var source = coclass.GetCustomAttribute<ComSourceInterfacesAttribute>();
+            Type sourceInterface = source == null ? null : coclass.Assembly.GetType(source.Value.Split('\0')[0]);
+            return Forwarding.Create(Activator.CreateInstance(plain, true), coclass.GetInterfaces(), sourceInterface);
         }
 
         private static int CreateInstance(ref Guid clsid, ref Guid iid, out IntPtr instance)

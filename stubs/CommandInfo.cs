@@ -28,7 +28,7 @@ namespace StandIn
 
         public object CreateColumn()
         {
-            return Forwarding.Create(new ColumnInfo(), typeof(IColumnInfo));
+            return Forwarding.Create(new ColumnInfo(), new[] { typeof(IColumnInfo) });
         }
 
         public int AddColumn(int insertIndex, object column, int newId)

@@ -9,20 +9,33 @@ namespace StandIn
     using System.Linq;
     using System.Reflection;
     using System.Reflection.Emit;
+    using System.Runtime.InteropServices.ComTypes;
 
-    public abstract class ForwardingObject
+    public abstract partial class ForwardingObject
     {
         internal object Target;
 
+        // The plain class answers; what it lacks, the members that this class shares with every object
+        // (its connection point) may answer.
         protected object Call(string name, object[] args)
         {
-            MethodInfo method = Target.GetType().GetMethods()
-                .FirstOrDefault(candidate => candidate.Name == name && candidate.GetParameters().Length == args.Length);
+            object answering = Target;
+            MethodInfo method = Find(Target.GetType().GetMethods(), name, args.Length);
+            if (method == null)
+            {
+                answering = this;
+                method = Find(typeof(ForwardingObject).GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly), name, args.Length);
+            }
             if (method == null)
             {
                 throw new NotImplementedException(Target.GetType().Name + " of the stand-in has no " + name);
             }
-            return method.Invoke(Target, args);
+            return method.Invoke(answering, args);
+        }
+
+        private static MethodInfo Find(MethodInfo[] methods, string name, int parameterCount)
+        {
+            return methods.FirstOrDefault(method => method.Name == name && method.GetParameters().Length == parameterCount);
         }
     }
 
@@ -36,8 +49,13 @@ namespace StandIn
 
         private static readonly Dictionary<Type, Type> Types = new Dictionary<Type, Type>();
 
-        internal static object Create(object target, params Type[] interfaces)
+        // With a source interface, the object is also its connection point.
+        internal static object Create(object target, Type[] interfaces, Type sourceInterface = null)
         {
+            if (sourceInterface != null)
+            {
+                interfaces = interfaces.Concat(new[] { typeof(IConnectionPointContainer), typeof(IConnectionPoint) }).ToArray();
+            }
             Type type;
             lock (Types)
             {
@@ -49,6 +67,7 @@ namespace StandIn
             }
             var forwarding = (ForwardingObject)Activator.CreateInstance(type);
             forwarding.Target = target;
+            forwarding.SourceInterface = sourceInterface;
             return forwarding;
         }
 
