@@ -123,14 +123,11 @@ internal static class Program
             $"ExecuteExcelOutput(records 1-{names.Length}) = {sheet.ExecuteExcelOutput(commandName, formName, 1, names.Length, 1, 1)}, " +
             $"EndEditForm = {sheet.EndEditForm()}");
 
-        FormInfo formInfo = new FormInfo();
         FormObject formObject = new FormObject();
-        CommandInfo commandInfo = new CommandInfo();
-        ColumnCondition columnCondition = new ColumnCondition();
-        Console.WriteLine($"Events: FormInfo {ModifyCalls<_IFormInfoEvents_Event>(formInfo, formInfo.SetDirty)}, " +
+        Console.WriteLine($"Events: FormInfo {ModifyCalls<_IFormInfoEvents_Event>(form, form.SetDirty)}, " +
             $"FormObject {ModifyCalls<_IFormObjectEvents_Event>(formObject, formObject.SetDirty)}, " +
-            $"CommandInfo {ModifyCalls<_ICommandInfoEvents_Event>(commandInfo, commandInfo.SetDirty)}, " +
-            $"ColumnCondition {ModifyCalls<_IColumnConditionEvents_Event>(columnCondition, columnCondition.SetDirty)}");
+            $"CommandInfo {ModifyCalls<_ICommandInfoEvents_Event>(command, command.SetDirty)}, " +
+            $"ColumnCondition {ModifyCalls<_IColumnConditionEvents_Event>(condition, condition.SetDirty)}");
         return 0;
     }
 
