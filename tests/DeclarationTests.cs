@@ -20,6 +20,14 @@ namespace Interop.Tests
                 Assert.True(coclassInterface.IsImport, coclassInterface + " lacks ComImport");
             }
 
+            // A dispinterface (dispatchable, not dual) has no vtable beyond IDispatch: it must be called through Invoke.
+            foreach (Type dispinterface in WeldeLioTypes.Where(t => t.IsInterface && !t.IsDefined(typeof(CoClassAttribute))
+                && t.GetCustomAttribute<TypeLibTypeAttribute>()?.Value == TypeLibTypeFlags.FDispatchable))
+            {
+                Assert.True(dispinterface.GetCustomAttribute<InterfaceTypeAttribute>()?.Value == ComInterfaceType.InterfaceIsIDispatch,
+                    dispinterface + " is a dispinterface");
+            }
+
             var clsids = WeldeLioTypes.Where(t => t.IsClass && t.IsImport).GroupBy(t => t.GUID);
             Assert.All(clsids, group => Assert.Single(group));
 

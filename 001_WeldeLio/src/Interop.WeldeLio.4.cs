@@ -27,6 +27,7 @@ namespace WeldeLio
   
   [global::System.Runtime.InteropServices.ComImportAttribute()]
   [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+  [global::System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
   [global::System.Runtime.InteropServices.GuidAttribute("DF4A4BAA-B588-11D5-A152-0050DA6EF822")]
   public interface IOutputInfo {
     
@@ -216,6 +217,7 @@ namespace WeldeLio
   
   [global::System.Runtime.InteropServices.ComImportAttribute()]
   [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+  [global::System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
   [global::System.Runtime.InteropServices.GuidAttribute("DDB7D299-F857-11D2-BE23-00104B586E68")]
   public interface IIndexInfo {
     
@@ -252,6 +254,7 @@ namespace WeldeLio
   
   [global::System.Runtime.InteropServices.ComImportAttribute()]
   [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+  [global::System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
   [global::System.Runtime.InteropServices.GuidAttribute("DEB8882B-532A-11D5-A0FC-0050DA6EF822")]
   public interface IIndexInfo2 {
     
@@ -286,6 +289,7 @@ namespace WeldeLio
   
   [global::System.Runtime.InteropServices.ComImportAttribute()]
   [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+  [global::System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
   [global::System.Runtime.InteropServices.GuidAttribute("8CD0BF7C-BCD1-11D2-BDD3-00104B586E68")]
   public interface IKeyInfo {
     
@@ -322,6 +326,7 @@ namespace WeldeLio
   
   [global::System.Runtime.InteropServices.ComImportAttribute()]
   [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+  [global::System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
   [global::System.Runtime.InteropServices.GuidAttribute("DEB8882E-532A-11D5-A0FC-0050DA6EF822")]
   public interface IKeyInfo2 {
     
@@ -444,6 +449,7 @@ namespace WeldeLio
   
   [global::System.Runtime.InteropServices.ComImportAttribute()]
   [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+  [global::System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
   [global::System.Runtime.InteropServices.GuidAttribute("8CD0BF73-BCD1-11D2-BDD3-00104B586E68")]
   public interface IQueryColumn {
     
