@@ -6,7 +6,7 @@ namespace RalviRia
 
     [ComImport, Guid("9B0C7CD9-D055-11D2-AA77-00104B59EECA")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibType((short) 0x1010)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     public interface _DSkyExcelSheet
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-552)]

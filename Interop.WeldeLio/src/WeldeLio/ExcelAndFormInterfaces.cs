@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 namespace WeldeLio
 {
     [ComImport]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("7B79C47F-CAD9-11D2-AA71-00104B59EECA")]
 
     public interface IExcelFormInfo
@@ -126,7 +126,7 @@ namespace WeldeLio
 
 
     [ComImport]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("26FF7DEB-BB1F-11D2-AA62-00104B59EECA")]
 
     public interface IExcelBookinfo
@@ -144,7 +144,7 @@ namespace WeldeLio
     }
 
     [ComImport]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("26FF7DFD-BB1F-11D2-AA62-00104B59EECA")]
 
     public interface IExcelOption
@@ -193,7 +193,7 @@ namespace WeldeLio
 
 
     [ComImport]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("26FF7DF5-BB1F-11D2-AA62-00104B59EECA")]
 
     public interface IExcelStyle
@@ -224,7 +224,7 @@ namespace WeldeLio
     }
 
     [ComImport]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("26FF7DED-BB1F-11D2-AA62-00104B59EECA")]
     
     public interface IExcelBorders
@@ -235,7 +235,7 @@ namespace WeldeLio
     }
 
     [ComImport]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("7B79C478-CAD9-11D2-AA71-00104B59EECA")]
     
     public interface IExcelCell
@@ -256,7 +256,7 @@ namespace WeldeLio
     }
 
     [ComImport]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("7B79C47A-CAD9-11D2-AA71-00104B59EECA")]
     
     public interface IExcelFmt
@@ -266,7 +266,7 @@ namespace WeldeLio
     }
 
     [ComImport]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("7B79C47C-CAD9-11D2-AA71-00104B59EECA")]
     
     public interface IExcelFont
@@ -277,7 +277,7 @@ namespace WeldeLio
     }
 
     [ComImport]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("A8CBD041-CACA-11D2-AA70-00104B59EECA")]
     
     public interface IExcelAlignment
@@ -288,7 +288,7 @@ namespace WeldeLio
     }
 
     [ComImport]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("7B79C482-CAD9-11D2-AA71-00104B59EECA")]
     
     public interface IExcelPattern
@@ -299,7 +299,7 @@ namespace WeldeLio
     }
 
     [ComImport]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("26FF7DFF-BB1F-11D2-AA62-00104B59EECA")]
     
     public interface IExcelSum
@@ -321,7 +321,7 @@ namespace WeldeLio
 
 
     [ComImport]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("26FF7DF7-BB1F-11D2-AA62-00104B59EECA")]
     
     public interface IExcelFormatNumber
@@ -332,7 +332,7 @@ namespace WeldeLio
     }
 
     [ComImport]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("8CD0BF7F-BCD1-11D2-BDD3-00104B586E68")]
     
     public interface IForeignKeyInfo
@@ -343,7 +343,7 @@ namespace WeldeLio
     }
 
     [ComImport]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("DEB8882E-532A-11D5-A0FC-0050DA6EF822")]
     
     public interface IForeignKeyInfo2
@@ -400,7 +400,7 @@ namespace WeldeLio
 
 
     [ComImport]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("8CD0BF67-BCD1-11D2-BDD3-00104B586E68")]
     
     public interface IFormInfo
@@ -437,7 +437,7 @@ namespace WeldeLio
     }
 
     [ComImport]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("8CD0BF6A-BCD1-11D2-BDD3-00104B586E68")]
     
     public interface IFormObject

@@ -5,8 +5,8 @@ namespace WeldeLio {
     
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("8CD0BF80-BCD1-11D2-BDD3-00104B586E68")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class ForeignKeyInfoClass : WeldeLio.ForeignKeyInfo, WeldeLio.IForeignKeyInfo {
         
         [System.Runtime.InteropServices.DispIdAttribute(9)]
@@ -16,15 +16,15 @@ namespace WeldeLio {
     
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.CoClassAttribute(typeof(WeldeLio.ForeignKeyInfoClass))]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("8CD0BF7F-BCD1-11D2-BDD3-00104B586E68")]
     public interface ForeignKeyInfo : WeldeLio.IForeignKeyInfo {
     }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("8CD0BF68-BCD1-11D2-BDD3-00104B586E68")]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("WeldeLio._IFormInfoEvents\0\0")]
     public class FormInfoClass : WeldeLio.FormInfo, WeldeLio.IFormInfo, WeldeLio._IFormInfoEvents_Event {
         
@@ -72,15 +72,15 @@ namespace WeldeLio {
     
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.CoClassAttribute(typeof(WeldeLio.FormInfoClass))]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("8CD0BF67-BCD1-11D2-BDD3-00104B586E68")]
     public interface FormInfo : WeldeLio.IFormInfo, WeldeLio._IFormInfoEvents_Event {
     }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("8CD0BF6B-BCD1-11D2-BDD3-00104B586E68")]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("WeldeLio._IFormObjectEvents\0\0")]
     public class FormObjectClass : WeldeLio.FormObject, WeldeLio.IFormObject, WeldeLio._IFormObjectEvents_Event {
         
@@ -98,14 +98,14 @@ namespace WeldeLio {
     
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.CoClassAttribute(typeof(WeldeLio.FormObjectClass))]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("8CD0BF6A-BCD1-11D2-BDD3-00104B586E68")]
     public interface FormObject : WeldeLio.IFormObject, WeldeLio._IFormObjectEvents_Event {
     }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("8CD0BF64-BCD1-11D2-BDD3-00104B586E68")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IColumnCondition {
         
         [System.Runtime.InteropServices.DispIdAttribute(8)]
@@ -140,7 +140,7 @@ namespace WeldeLio {
     
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("8CD0BF5B-BCD1-11D2-BDD3-00104B586E68")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IColumnInfo {
         
         [System.Runtime.InteropServices.DispIdAttribute(21)]
@@ -209,7 +209,7 @@ namespace WeldeLio {
     
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("8CD0BF61-BCD1-11D2-BDD3-00104B586E68")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IColumnSetting {
         
         [System.Runtime.InteropServices.DispIdAttribute(15)]
@@ -223,7 +223,7 @@ namespace WeldeLio {
     
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("8CD0BF52-BCD1-11D2-BDD3-00104B586E68")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface ICommandFile {
         
         [System.Runtime.InteropServices.DispIdAttribute(15)]

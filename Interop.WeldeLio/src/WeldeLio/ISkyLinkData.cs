@@ -3,7 +3,7 @@ namespace WeldeLio {
 
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("8CD0BF4F-BCD1-11D2-BDD3-00104B586E68")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface ISkyLinkData {
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -287,7 +287,7 @@ namespace WeldeLio {
     [System.Runtime.InteropServices.ComImportAttribute()]
     // The sources give no GUID for LogonInfo.
     [System.Runtime.InteropServices.GuidAttribute("033F4922-B181-488A-B3C2-9D01777164C6")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface LogonInfo {
     }
 }

@@ -4,9 +4,9 @@ namespace WeldeLio
   using System.Runtime.InteropServices;
 
   [global::System.Runtime.InteropServices.ComImportAttribute()]
-  [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+  [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
   [global::System.Runtime.InteropServices.GuidAttribute("DDB7D296-F857-11D2-BE23-00104B586E68")]
-  [global::System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+  [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
   public class OutputInfoClass : OutputInfo, IOutputInfo {
     
     [MethodImplAttribute(MethodImplOptions.InternalCall)]
@@ -20,14 +20,14 @@ namespace WeldeLio
   
   [global::System.Runtime.InteropServices.ComImportAttribute()]
   [global::System.Runtime.InteropServices.CoClassAttribute(typeof(OutputInfoClass))]
-  [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+  [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
   [global::System.Runtime.InteropServices.GuidAttribute("DF4A4BAB-B588-11D5-A152-0050DA6EF822")]
   public interface OutputInfo : IOutputInfo {
   }
   
   [global::System.Runtime.InteropServices.ComImportAttribute()]
-  [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
-  [global::System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+  [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+  [global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
   [global::System.Runtime.InteropServices.GuidAttribute("DF4A4BAA-B588-11D5-A152-0050DA6EF822")]
   public interface IOutputInfo {
     
@@ -39,8 +39,8 @@ namespace WeldeLio
   }
   
   [global::System.Runtime.InteropServices.ComImportAttribute()]
-  [global::System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
-  [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+  [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
+  [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
   [global::System.Runtime.InteropServices.GuidAttribute("8CD0BF56-BCD1-11D2-BDD3-00104B586E68")]
   public class OwnerInfoClass : OwnerInfo, IOwnerInfo {
     
@@ -78,14 +78,14 @@ namespace WeldeLio
   
   [global::System.Runtime.InteropServices.ComImportAttribute()]
   [global::System.Runtime.InteropServices.CoClassAttribute(typeof(OwnerInfoClass))]
-  [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+  [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
   [global::System.Runtime.InteropServices.GuidAttribute("8CD0BF52-BCD1-11D2-BDD3-00104B586E68")]
   public interface OwnerInfo : IOwnerInfo {
   }
   
   [global::System.Runtime.InteropServices.ComImportAttribute()]
-  [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
-  [global::System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+  [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+  [global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
   [global::System.Runtime.InteropServices.GuidAttribute("8CD0BF51-BCD1-11D2-BDD3-00104B586E68")]
   public interface IOwnerInfo {
     
@@ -115,7 +115,7 @@ namespace WeldeLio
   }
   
   [global::System.Runtime.InteropServices.ComImportAttribute()]
-  [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+  [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
   [global::System.Runtime.InteropServices.GuidAttribute("8CD0BF58-BCD1-11D2-BDD3-00104B586E68")]
   public interface ITableInfo {
     
@@ -198,8 +198,8 @@ namespace WeldeLio
   }
   
   [global::System.Runtime.InteropServices.ComImportAttribute()]
-  [global::System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
-  [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+  [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
+  [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
   [global::System.Runtime.InteropServices.GuidAttribute("8CD0BF7A-BCD1-11D2-BDD3-00104B586E68")]
   public class IndexInfoClass : IndexInfo, IIndexInfo {
     
@@ -210,14 +210,14 @@ namespace WeldeLio
   
   [global::System.Runtime.InteropServices.ComImportAttribute()]
   [global::System.Runtime.InteropServices.CoClassAttribute(typeof(IndexInfoClass))]
-  [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+  [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
   [global::System.Runtime.InteropServices.GuidAttribute("DDB7D29A-F857-11D2-BE23-00104B586E68")]
   public interface IndexInfo : IIndexInfo {
   }
   
   [global::System.Runtime.InteropServices.ComImportAttribute()]
-  [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
-  [global::System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+  [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+  [global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
   [global::System.Runtime.InteropServices.GuidAttribute("DDB7D299-F857-11D2-BE23-00104B586E68")]
   public interface IIndexInfo {
     
@@ -226,8 +226,8 @@ namespace WeldeLio
   }
   
   [global::System.Runtime.InteropServices.ComImportAttribute()]
-  [global::System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
-  [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+  [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
+  [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
   [global::System.Runtime.InteropServices.GuidAttribute("DEB8882D-532A-11D5-A0FC-0050DA6EF822")]
   public class IndexInfo2Class : IndexInfo2, IIndexInfo2 {
     
@@ -247,14 +247,14 @@ namespace WeldeLio
   
   [global::System.Runtime.InteropServices.ComImportAttribute()]
   [global::System.Runtime.InteropServices.CoClassAttribute(typeof(IndexInfo2Class))]
-  [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+  [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
   [global::System.Runtime.InteropServices.GuidAttribute("DEB8882C-532A-11D5-A0FC-0050DA6EF822")]
   public interface IndexInfo2 : IIndexInfo2 {
   }
   
   [global::System.Runtime.InteropServices.ComImportAttribute()]
-  [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
-  [global::System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+  [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+  [global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
   [global::System.Runtime.InteropServices.GuidAttribute("DEB8882B-532A-11D5-A0FC-0050DA6EF822")]
   public interface IIndexInfo2 {
     
@@ -270,8 +270,8 @@ namespace WeldeLio
   }
   
   [global::System.Runtime.InteropServices.ComImportAttribute()]
-  [global::System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
-  [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+  [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
+  [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
   [global::System.Runtime.InteropServices.GuidAttribute("8CD0BF7D-BCD1-11D2-BDD3-00104B586E68")]
   public class KeyInfoClass : KeyInfo, IKeyInfo {
     
@@ -282,14 +282,14 @@ namespace WeldeLio
   
   [global::System.Runtime.InteropServices.ComImportAttribute()]
   [global::System.Runtime.InteropServices.CoClassAttribute(typeof(KeyInfoClass))]
-  [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+  [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
   [global::System.Runtime.InteropServices.GuidAttribute("8CD0BF79-BCD1-11D2-BDD3-00104B586E68")]
   public interface KeyInfo : IKeyInfo {
   }
   
   [global::System.Runtime.InteropServices.ComImportAttribute()]
-  [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
-  [global::System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+  [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+  [global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
   [global::System.Runtime.InteropServices.GuidAttribute("8CD0BF7C-BCD1-11D2-BDD3-00104B586E68")]
   public interface IKeyInfo {
     
@@ -298,8 +298,8 @@ namespace WeldeLio
   }
   
   [global::System.Runtime.InteropServices.ComImportAttribute()]
-  [global::System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
-  [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+  [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
+  [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
   [global::System.Runtime.InteropServices.GuidAttribute("DEB88831-532A-11D5-A0FC-0050DA6EF822")]
   public class KeyInfo2Class : KeyInfo2, IKeyInfo2 {
     
@@ -319,14 +319,14 @@ namespace WeldeLio
   
   [global::System.Runtime.InteropServices.ComImportAttribute()]
   [global::System.Runtime.InteropServices.CoClassAttribute(typeof(KeyInfo2Class))]
-  [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+  [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
   [global::System.Runtime.InteropServices.GuidAttribute("DEB8882F-532A-11D5-A0FC-0050DA6EF822")]
   public interface KeyInfo2 : IKeyInfo2 {
   }
   
   [global::System.Runtime.InteropServices.ComImportAttribute()]
-  [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
-  [global::System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+  [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+  [global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
   [global::System.Runtime.InteropServices.GuidAttribute("DEB8882E-532A-11D5-A0FC-0050DA6EF822")]
   public interface IKeyInfo2 {
     
@@ -342,7 +342,7 @@ namespace WeldeLio
   }
   
   [global::System.Runtime.InteropServices.ComImportAttribute()]
-  [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+  [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
   [global::System.Runtime.InteropServices.GuidAttribute("7DA119C6-A350-11D5-A14E-0050DA6EF822")]
   public interface IXmlConnection {
     
@@ -404,8 +404,8 @@ namespace WeldeLio
   }
   
   [global::System.Runtime.InteropServices.ComImportAttribute()]
-  [global::System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
-  [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+  [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
+  [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
   [global::System.Runtime.InteropServices.GuidAttribute("8CD0BF74-BCD1-11D2-BDD3-00104B586E68")]
   public class QueryColumnClass : QueryColumn, IQueryColumn {
     
@@ -442,14 +442,14 @@ namespace WeldeLio
   
   [global::System.Runtime.InteropServices.ComImportAttribute()]
   [global::System.Runtime.InteropServices.CoClassAttribute(typeof(QueryColumnClass))]
-  [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+  [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
   [global::System.Runtime.InteropServices.GuidAttribute("8CD0BF70-BCD1-11D2-BDD3-00104B586E68")]
   public interface QueryColumn : IQueryColumn {
   }
   
   [global::System.Runtime.InteropServices.ComImportAttribute()]
-  [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
-  [global::System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+  [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+  [global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
   [global::System.Runtime.InteropServices.GuidAttribute("8CD0BF73-BCD1-11D2-BDD3-00104B586E68")]
   public interface IQueryColumn {
     
