@@ -1,7 +1,7 @@
 namespace WeldeLio {
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.CoClass(typeof(WeldeLio.CommandInfoClass))]
-    [System.Runtime.InteropServices.Guid("8CD0BF5F-BCD1-11D2-BDD3-00104B586E68")]
+    [System.Runtime.InteropServices.Guid("8CD0BF5A-BCD1-11D2-BDD3-00104B586E68")]
     public interface CommandInfo : WeldeLio.ICommandInfo, WeldeLio._ICommandInfoEvents_Event {
     }
     

@@ -507,7 +507,7 @@ namespace WeldeLio
     }
     
     [global::System.Runtime.InteropServices.ComImportAttribute()]
-    [global::System.Runtime.InteropServices.GuidAttribute("8CD0BF77-BCD1-11D2-BDD3-00104B586E68")]
+    [global::System.Runtime.InteropServices.GuidAttribute("8CD0BF76-BCD1-11D2-BDD3-00104B586E68")]
     [global::System.Runtime.InteropServices.CoClassAttribute(typeof(QueryRecordClass))]
     [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface QueryRecord : IQueryRecord
@@ -546,7 +546,7 @@ namespace WeldeLio
     }
     
     [global::System.Runtime.InteropServices.ComImportAttribute()]
-    [global::System.Runtime.InteropServices.GuidAttribute("9B1F41FF-3A85-11D4-80C4-0050DA70F92D")]
+    [global::System.Runtime.InteropServices.GuidAttribute("9B1F41FE-3A85-11D4-80C4-0050DA70F92D")]
     [global::System.Runtime.InteropServices.CoClassAttribute(typeof(SelectValueClass))]
     [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface SelectValue : ISelectValue

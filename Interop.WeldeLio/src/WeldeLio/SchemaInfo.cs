@@ -320,7 +320,7 @@ namespace WeldeLio
   [global::System.Runtime.InteropServices.ComImportAttribute()]
   [global::System.Runtime.InteropServices.CoClassAttribute(typeof(KeyInfo2Class))]
   [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
-  [global::System.Runtime.InteropServices.GuidAttribute("DEB8882F-532A-11D5-A0FC-0050DA6EF822")]
+  [global::System.Runtime.InteropServices.GuidAttribute("DEB8882E-532A-11D5-A0FC-0050DA6EF822")]
   public interface KeyInfo2 : IKeyInfo2 {
   }
   
